@@ -36,6 +36,10 @@ public enum CacheDesignation
     L3 = 3
 }
 
+internal class Control : IControl
+{
+}
+
 internal delegate void ControlEventHandler(Control control);
 
 public enum ControlMode
@@ -78,16 +82,32 @@ public enum HardwareType
     PowerMonitor = 13
 }
 
+public interface IControl
+{
+}
+
 public interface ICriticalSensorLimits
 {
     float? CriticalHighLimit { get; }
     float? CriticalLowLimit { get; }
 }
 
+public class Identifier
+{
+}
+
 public interface IElement
 {
     void Accept(IVisitor visitor);
     void Traverse(IVisitor visitor);
+}
+
+public interface IHardware
+{
+}
+
+public interface IParameter
+{
 }
 
 public interface ISensorLimits
@@ -133,4 +153,16 @@ public interface ISensor : IElement
     void ResetMin();
     void ResetMax();
     void ClearValues();
+}
+
+public interface IVisitor
+{
+}
+
+public enum SensorType
+{
+}
+
+public struct SensorValue
+{
 }
